@@ -177,6 +177,22 @@ namespace MSMQ
         }
 
         /// <summary>
+        /// C# lets no plain add_/remove_ method implement an interface event, so these hand on to
+        /// them.
+        /// </summary>
+        event _DMSMQEventEvents_ArrivedErrorEventHandler _DMSMQEventEvents_Event.ArrivedError
+        {
+            add { this.add_ArrivedError(value); }
+            remove { this.remove_ArrivedError(value); }
+        }
+
+        event _DMSMQEventEvents_ArrivedEventHandler _DMSMQEventEvents_Event.Arrived
+        {
+            add { this.add_Arrived(value); }
+            remove { this.remove_Arrived(value); }
+        }
+
+        /// <summary>
         /// The container must implement the connection point container interface or the cast
         /// throws.
         /// </summary>

@@ -25,6 +25,10 @@ public class MSMQEventClass : IMSMQEvent3, MSMQEvent, _DMSMQEventEvents_Event, I
         get;
     }
 
+    public virtual extern event _DMSMQEventEvents_ArrivedEventHandler Arrived;
+
+    public virtual extern event _DMSMQEventEvents_ArrivedErrorEventHandler ArrivedError;
+
     /// <summary>
     /// Raises the arrival event for queue pq. The cursor value is passed through unchanged.
     /// </summary>

@@ -56,8 +56,6 @@ namespace MSMQ
 	//   Cursor:
 	//     A System.Int32 containing the cursor value.
 	[ComVisible(false)]
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
-	[DefaultMember("Invoke")]
 	public delegate void _DMSMQEventEvents_ArrivedEventHandler([In][MarshalAs(UnmanagedType.IDispatch)] object Queue, [In] int Cursor);
 
 	// Summary:
@@ -73,6 +71,5 @@ namespace MSMQ
 	//   Cursor:
 	//     A System.Int32 containing the cursor value.
 	[ComVisible(false)]
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	public delegate void _DMSMQEventEvents_ArrivedErrorEventHandler([In][MarshalAs(UnmanagedType.IDispatch)] object Queue, [In] int ErrorCode, [In] int Cursor);
 }
