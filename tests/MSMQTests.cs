@@ -24,6 +24,19 @@ public class MSMQTests
     }
 
     [Fact]
+    public void RedeclaredAndDerivedMembersKeepTheirNativeSlots()
+    {
+        foreach (var name in new[] { "Commit", "Abort", "InitNew", "get_Transaction" })
+        {
+            Assert.Equal(Marshal.GetComSlotForMethodInfo(typeof(IMSMQTransaction2).GetMethod(name)), Marshal.GetComSlotForMethodInfo(typeof(IMSMQTransaction3).GetMethod(name)));
+        }
+        // A dispatch id 0x6002nnnn names slot nnnn after IDispatch's seven.
+        var lookupQueue = typeof(IMSMQQuery3).GetMethod("LookupQueue");
+        var dispId = ((DispIdAttribute) Attribute.GetCustomAttribute(lookupQueue, typeof(DispIdAttribute))).Value;
+        Assert.Equal(7 + (dispId & 0xFFFF), Marshal.GetComSlotForMethodInfo(lookupQueue));
+    }
+
+    [Fact]
     public void EventInterfaceNamesTheProvider()
     {
         var attribute = (ComEventInterfaceAttribute) Attribute.GetCustomAttribute(typeof(_DMSMQEventEvents_Event), typeof(ComEventInterfaceAttribute));

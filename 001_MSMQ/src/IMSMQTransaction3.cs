@@ -4,14 +4,21 @@ namespace MSMQ {
     using System.Runtime.InteropServices;
     
     /// <summary>
-    /// Redeclares its bases' members without adding new ones; Transaction and Properties stay
-    /// reachable through the base interfaces.
+    /// Redeclares its bases' members in their native slot order without adding new ones;
+    /// Properties, the last slot, stays reachable through the base interface.
     /// </summary>
     [Guid("EBA96B13-2168-11D3-898C-00E02C074F6B")]
     [ComImport()]
     [DefaultMember("Transaction")]
     [TypeLibType(4176)]
     public interface IMSMQTransaction3 : IMSMQTransaction2 {
+        
+        [DispId(0)]
+        new int Transaction {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(0)]
+            get;
+        }
         
         /// <summary>
         /// The dispatch ids match the base declarations, so late-bound calls reach the same

@@ -180,8 +180,18 @@ namespace MSMQ
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		MSMQQueueInfos LookupQueue_v2([In] [MarshalAs(UnmanagedType.Struct)] [Optional] ref object QueueGuid, [In] [MarshalAs(UnmanagedType.Struct)] [Optional] ref object ServiceTypeGuid, [In] [MarshalAs(UnmanagedType.Struct)] [Optional] ref object Label, [In] [MarshalAs(UnmanagedType.Struct)] [Optional] ref object CreateTime, [In] [MarshalAs(UnmanagedType.Struct)] [Optional] ref object ModifyTime, [In] [MarshalAs(UnmanagedType.Struct)] [Optional] ref object RelServiceType, [In] [MarshalAs(UnmanagedType.Struct)] [Optional] ref object RelLabel, [In] [MarshalAs(UnmanagedType.Struct)] [Optional] ref object RelCreateTime, [In] [MarshalAs(UnmanagedType.Struct)] [Optional] ref object RelModifyTime);
 
+		[DispId(0)]
+		object Properties
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[TypeLibFunc(64)]
+			[DispId(0)]
+			[return: MarshalAs(UnmanagedType.IDispatch)]
+			get;
+		}
+
 		/// <summary>
-		/// This has DispId 1610743810, not 1610743809, so the numbering is not continuous.
+		/// This has DispId 1610743810, not 1610743809: the Properties getter holds the slot between.
 		/// MulticastAddress and RelMulticastAddress go after the nine criteria shared with
 		/// LookupQueue_v2, so the common arguments keep their positions.
 		/// </summary>

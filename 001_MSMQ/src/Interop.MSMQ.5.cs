@@ -60,9 +60,15 @@ namespace MSMQ {
         [return: MarshalAs(UnmanagedType.Interface)] extern IMSMQQueueInfos2 IMSMQQuery2.LookupQueue([In][Optional][MarshalAs(UnmanagedType.Struct)]ref object QueueGuid, [In][Optional][MarshalAs(UnmanagedType.Struct)]ref object ServiceTypeGuid, [In][Optional][MarshalAs(UnmanagedType.Struct)]ref object Label, [In][Optional][MarshalAs(UnmanagedType.Struct)]ref object CreateTime, [In][Optional][MarshalAs(UnmanagedType.Struct)]ref object ModifyTime, [In][Optional][MarshalAs(UnmanagedType.Struct)]ref object RelServiceType, [In][Optional][MarshalAs(UnmanagedType.Struct)]ref object RelLabel, [In][Optional][MarshalAs(UnmanagedType.Struct)]ref object RelCreateTime, [In][Optional][MarshalAs(UnmanagedType.Struct)]ref object RelModifyTime);
         /// <summary>
         /// Explicit, runtime-implemented getter that returns a raw IDispatch, reachable only
-        /// through IMSMQQuery2.
+        /// through IMSMQQuery2 and IMSMQQuery3.
         /// </summary>
         extern object IMSMQQuery2.Properties {
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+        }
+        extern object IMSMQQuery3.Properties {
             [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [return: MarshalAs(UnmanagedType.IDispatch)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

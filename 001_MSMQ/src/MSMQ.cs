@@ -109,7 +109,7 @@ namespace MSMQ
             {
                 // The count is read before removal, and the loop ends right after a removal, so
                 // the shifted indexes are never visited.
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _DMSMQEventEvents_SinkHelper helper = (_DMSMQEventEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -156,7 +156,7 @@ namespace MSMQ
         {
             lock (this)
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _DMSMQEventEvents_SinkHelper helper = (_DMSMQEventEvents_SinkHelper) this.m_aEventSinkHelpers[i];
