@@ -73,7 +73,7 @@ namespace MSMQ
         /// <param name="ReceiveTimeout">Time, in milliseconds, that the method will wait for a message to arrive. The default is INFINITE, which instructs MSMQ not to time out.</param>
         /// <returns>A Message object that represents the first message in the queue.</returns>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1610743814)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IMSMQMessage Receive_v1(
@@ -91,7 +91,7 @@ namespace MSMQ
         /// <param name="ReceiveTimeout">Time, in milliseconds, that the method waits for a message to arrive. The default is INFINITE, which instructs MSMQ not to time out.</param>
         /// <returns>A message object that represents a copy of the first message in the queue.</returns>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1610743815)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IMSMQMessage Peek_v1(
@@ -130,7 +130,7 @@ namespace MSMQ
         /// <param name="ReceiveTimeout">Time, in milliseconds, that the method waits for a message to arrive. The default is INFINITE, which instructs MSMQ not to time out.</param>
         /// <returns>A Message object that represents the current message in the queue under the cursor.</returns>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1610743818)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IMSMQMessage ReceiveCurrent_v1(
@@ -148,7 +148,7 @@ namespace MSMQ
         /// <param name="ReceiveTimeout">Time, in milliseconds, that the method waits for a message to arrive. The default is INFINITE, which instructs MSMQ not to time out.</param>
         /// <returns>A message object that represents the next message in the queue.</returns>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1610743819)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IMSMQMessage PeekNext_v1(
@@ -165,7 +165,7 @@ namespace MSMQ
         /// <param name="ReceiveTimeout">Time, in milliseconds, that the method will wait for a message to arrive. The default is INFINITE, which instructs MSMQ not to time out.</param>
         /// <returns>A Message object that represents a copy of the first message in the queue.</returns>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1610743820)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IMSMQMessage PeekCurrent_v1(
@@ -273,6 +273,6 @@ namespace MSMQ
         /// SafeArray holding event handles. This property is set internally by EnableNotification.
         /// </summary>
         [DispId(5)]
-        Object Properties { [MethodImpl(MethodImplOptions.InternalCall)] [TypeLibFunc(64)] [DispId(5)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }
+        Object Properties { [MethodImpl(MethodImplOptions.InternalCall)] [TypeLibFunc(TypeLibFuncFlags.FHidden)] [DispId(5)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }
     }
 }

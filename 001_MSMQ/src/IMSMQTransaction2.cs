@@ -47,7 +47,7 @@ namespace MSMQ {
         object Properties {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(1)]
-            [TypeLibFunc(((short)(64)))]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [return: MarshalAs(UnmanagedType.IDispatch)]
             get;
         }

@@ -27,7 +27,7 @@ namespace MSMQ {
         [DispId(0)]
         object Properties {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(((short)(64)))]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [DispId(0)]
             [return: MarshalAs(UnmanagedType.IDispatch)]
             get;

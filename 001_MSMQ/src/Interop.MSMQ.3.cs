@@ -156,7 +156,7 @@ namespace MSMQ
 		object Properties
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
-			[TypeLibFunc(64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[DispId(0)]
 			[return: MarshalAs(UnmanagedType.IDispatch)]
 			get;
@@ -174,7 +174,7 @@ namespace MSMQ
 		/// This hidden member sits in the first slot with the same DispId as LookupQueue on the
 		/// older interfaces. It keeps the nine-argument shape in front of the newer method.
 		/// </summary>
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610743808)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -184,7 +184,7 @@ namespace MSMQ
 		object Properties
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
-			[TypeLibFunc(64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[DispId(0)]
 			[return: MarshalAs(UnmanagedType.IDispatch)]
 			get;

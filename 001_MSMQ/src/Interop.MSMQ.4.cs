@@ -11,7 +11,7 @@ namespace MSMQ
     /// of members fixes their slot order in the native vtable, so members must not be reordered,
     /// inserted or removed.
     /// </summary>
-    [ComImport, Guid("D7D6E07B-DCCD-11D0-AA4B-0060970DEBAE"), TypeLibType((short)4176)]
+    [ComImport, Guid("D7D6E07B-DCCD-11D0-AA4B-0060970DEBAE"), TypeLibType(4176)]
     [DefaultMember("QueueGuid")]
     public interface IMSMQQueueInfo
     {
@@ -211,7 +211,7 @@ namespace MSMQ
     /// ones. A ComImport interface gets no inherited slots, so the earlier members have to be
     /// declared again to keep the layout.
     /// </summary>
-    [ComImport, TypeLibType((short)4176), Guid("FD174A80-89CF-11D2-B0F2-00E02C074F6B"), DefaultMember("QueueGuid")]
+    [ComImport, TypeLibType(4176), Guid("FD174A80-89CF-11D2-B0F2-00E02C074F6B"), DefaultMember("QueueGuid")]
     public interface IMSMQQueueInfo2
     {
         [DispId(0)]
@@ -390,7 +390,7 @@ namespace MSMQ
         {
             // Properties is marshaled as an IDispatch, so its members can only be reached through
             // late binding.
-            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short)0x40), DispId(0x11)]
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x11)]
             [return: MarshalAs(UnmanagedType.IDispatch)]
             get;
         }
@@ -400,10 +400,10 @@ namespace MSMQ
         {
             // Security is exchanged as a VARIANT in both directions, and its setter takes the same
             // VARIANT form that its getter returns.
-            [MethodImpl(MethodImplOptions.InternalCall), DispId(0x12), TypeLibFunc((short)0x40)]
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(0x12), TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [return: MarshalAs(UnmanagedType.Struct)]
             get;
-            [MethodImpl(MethodImplOptions.InternalCall), DispId(0x12), TypeLibFunc((short)0x40)]
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(0x12), TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [param: In, MarshalAs(UnmanagedType.Struct)]
             set;
         }
@@ -413,7 +413,7 @@ namespace MSMQ
     /// The members declared here fill this interface's first vtable slots, so the declaration order
     /// must match the native layout exactly.
     /// </summary>
-    [ComImport, TypeLibType((short)4176), Guid("EBA96B1D-2168-11D3-898C-00E02C074F6B"), DefaultMember("QueueGuid")]
+    [ComImport, TypeLibType(4176), Guid("EBA96B1D-2168-11D3-898C-00E02C074F6B"), DefaultMember("QueueGuid")]
     public interface IMSMQQueueInfo3
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020019)]
@@ -437,7 +437,7 @@ namespace MSMQ
     /// This interface walks a set of queue descriptions through Reset and Next. Reset moves the
     /// walk back to the start, and Next moves it forward one element on each call.
     /// </summary>
-    [ComImport, TypeLibType((short)4176), Guid("D7D6E07D-DCCD-11D0-AA4B-0060970DEBAE")]
+    [ComImport, TypeLibType(4176), Guid("D7D6E07D-DCCD-11D0-AA4B-0060970DEBAE")]
     public interface IMSMQQueueInfos
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020000)]
@@ -452,7 +452,7 @@ namespace MSMQ
     /// late-bound callers. It is declared after Reset and Next, which keeps their slots the same as
     /// in IMSMQQueueInfos.
     /// </summary>
-    [ComImport, TypeLibType((short)4176), Guid("EBA96B0F-2168-11D3-898C-00E02C074F6B"), DefaultMember("Properties")]
+    [ComImport, TypeLibType(4176), Guid("EBA96B0F-2168-11D3-898C-00E02C074F6B"), DefaultMember("Properties")]
     public interface IMSMQQueueInfos2
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020000)]
@@ -464,13 +464,13 @@ namespace MSMQ
         [DispId(0)]
         object Properties
         {
-            [MethodImpl(MethodImplOptions.InternalCall), DispId(0), TypeLibFunc((short)0x40)]
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(0), TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [return: MarshalAs(UnmanagedType.IDispatch)]
             get;
         }
     }
 
-    [ComImport, TypeLibType((short)4176), Guid("EBA96B1E-2168-11D3-898C-00E02C074F6B"), DefaultMember("Properties")]
+    [ComImport, TypeLibType(4176), Guid("EBA96B1E-2168-11D3-898C-00E02C074F6B"), DefaultMember("Properties")]
     public interface IMSMQQueueInfos3
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020000)]
@@ -485,7 +485,7 @@ namespace MSMQ
     /// its own vtable. The order of these two members therefore follows the native layout of this
     /// interface only.
     /// </summary>
-    [ComImport, Guid("7FBE7759-5760-444D-B8A5-5E7AB9A84CCE"), DefaultMember("Init"), TypeLibType((short)4160)]
+    [ComImport, Guid("7FBE7759-5760-444D-B8A5-5E7AB9A84CCE"), DefaultMember("Init"), TypeLibType(4160)]
     public interface IMSMQQueueManagement : IMSMQManagement
     {
         /// <summary>
@@ -499,7 +499,7 @@ namespace MSMQ
         /// The result comes back as a VARIANT, so callers must inspect its runtime type before
         /// casting it.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030002), TypeLibFunc((short)0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030002), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object EodGetReceiveInfo();
     }

@@ -232,7 +232,7 @@ namespace MSMQ
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("D7D6E085-DCCD-11D0-AA4B-0060970DEBAE"), TypeLibType((short) 0x1050)]
+    [Guid("D7D6E085-DCCD-11D0-AA4B-0060970DEBAE"), TypeLibType(0x1050)]
     [ComImport]
     public interface IMSMQApplication
     {
@@ -247,7 +247,7 @@ namespace MSMQ
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType((short) 0x1050), Guid("12A30900-7300-11D2-B0E6-00E02C074F6B"), DefaultMember("Properties")]
+    [ComImport, TypeLibType(0x1050), Guid("12A30900-7300-11D2-B0E6-00E02C074F6B"), DefaultMember("Properties")]
     public interface IMSMQApplication2 : IMSMQApplication
     {
         [DispId(0x60020000), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.BStr)]
@@ -269,7 +269,7 @@ namespace MSMQ
         bool IsDsEnabled { [DispId(4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         get; }
         [DispId(0)]
-        object Properties { [DispId(0), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 0x40)] [return: MarshalAs(UnmanagedType.IDispatch)]
+        object Properties { [DispId(0), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden)] [return: MarshalAs(UnmanagedType.IDispatch)]
         get; }
     }
 }
@@ -280,7 +280,7 @@ namespace MSMQ
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [TypeLibType((short) 0x1050), Guid("EBA96B1F-2168-11D3-898C-00E02C074F6B"), DefaultMember("Properties")]
+    [TypeLibType(0x1050), Guid("EBA96B1F-2168-11D3-898C-00E02C074F6B"), DefaultMember("Properties")]
     [ComImport]
     public interface IMSMQApplication3 : IMSMQApplication2
     {
@@ -306,7 +306,7 @@ namespace MSMQ
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("0188AC2F-ECB3-4173-9779-635CA2039C72"), DefaultMember("Item"), TypeLibType((short) 0x1050)]
+    [Guid("0188AC2F-ECB3-4173-9779-635CA2039C72"), DefaultMember("Item"), TypeLibType(0x1050)]
     [ComImport]
     public interface IMSMQCollection : IEnumerable
     {
@@ -316,7 +316,7 @@ namespace MSMQ
         /// Dispatch id -4 is the standard new-enum id. The custom marshaler wraps the returned
         /// IEnumVARIANT as an IEnumerator, so foreach works directly on the collection.
         /// </summary>
-        [DispId(-4), TypeLibFunc((short) 1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        [DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         IEnumerator GetEnumerator();
         [DispId(1)]
         int Count { [DispId(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -329,7 +329,7 @@ namespace MSMQ
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("D7D6E081-DCCD-11D0-AA4B-0060970DEBAE"), TypeLibType((short) 0x1050)]
+    [Guid("D7D6E081-DCCD-11D0-AA4B-0060970DEBAE"), TypeLibType(0x1050)]
     [ComImport]
     public interface IMSMQCoordinatedTransactionDispenser
     {
@@ -344,14 +344,14 @@ namespace MSMQ
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [DefaultMember("Properties"), TypeLibType((short) 0x1050), Guid("EBA96B10-2168-11D3-898C-00E02C074F6B")]
+    [DefaultMember("Properties"), TypeLibType(0x1050), Guid("EBA96B10-2168-11D3-898C-00E02C074F6B")]
     [ComImport]
     public interface IMSMQCoordinatedTransactionDispenser2
     {
         [DispId(0x60020000), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Interface)]
         IMSMQTransaction2 BeginTransaction();
         [DispId(0)]
-        object Properties { [TypeLibFunc((short) 0x40), DispId(0), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)]
+        object Properties { [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)]
         get; }
     }
 }
@@ -362,7 +362,7 @@ namespace MSMQ
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType((short) 0x1050), Guid("EBA96B14-2168-11D3-898C-00E02C074F6B"), DefaultMember("Properties")]
+    [ComImport, TypeLibType(0x1050), Guid("EBA96B14-2168-11D3-898C-00E02C074F6B"), DefaultMember("Properties")]
     public interface IMSMQCoordinatedTransactionDispenser3
     {
         [DispId(0x60020000), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Interface)]
@@ -376,7 +376,7 @@ namespace MSMQ
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [DefaultMember("Properties"), TypeLibType((short) 0x1050), Guid("EBA96B16-2168-11D3-898C-00E02C074F6B")]
+    [DefaultMember("Properties"), TypeLibType(0x1050), Guid("EBA96B16-2168-11D3-898C-00E02C074F6B")]
     [ComImport]
     public interface IMSMQDestination
     {
@@ -393,12 +393,12 @@ namespace MSMQ
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [DefaultMember("Properties"), TypeLibType((short) 0x1050), Guid("EBA96B12-2168-11D3-898C-00E02C074F6B")]
+    [DefaultMember("Properties"), TypeLibType(0x1050), Guid("EBA96B12-2168-11D3-898C-00E02C074F6B")]
     [ComImport]
     public interface IMSMQEvent2 : IMSMQEvent
     {
         [DispId(0)]
-        object Properties { [TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0)] [return: MarshalAs(UnmanagedType.IDispatch)]
+        object Properties { [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0)] [return: MarshalAs(UnmanagedType.IDispatch)]
         get; }
     }
 }
@@ -409,7 +409,7 @@ namespace MSMQ
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("BE5F0241-E489-4957-8CC4-A452FCF3E23E"), DefaultMember("Init"), TypeLibType((short) 0x1050)]
+    [Guid("BE5F0241-E489-4957-8CC4-A452FCF3E23E"), DefaultMember("Init"), TypeLibType(0x1050)]
     [ComImport]
     public interface IMSMQManagement
     {
