@@ -19,7 +19,7 @@ namespace MSMQ
         /// Each helper carries just one of the two delegates, so a call for the other event kind is
         /// received and dropped.
         /// </summary>
-        public void ArrivedError(object queueInfo, int errorCode, int cursor)
+        public void ArrivedError(object queue, int errorCode, int cursor)
         {
             // Copying to a local means the null test and the call use the same delegate even if
             // the field is changed meanwhile. Advise runs before the delegate is stored, so an
@@ -27,16 +27,16 @@ namespace MSMQ
             _DMSMQEventEvents_ArrivedErrorEventHandler arrivedErrorDelegate = this.m_ArrivedErrorDelegate;
             if (arrivedErrorDelegate != null)
             {
-                arrivedErrorDelegate(queueInfo, errorCode, cursor);
+                arrivedErrorDelegate(queue, errorCode, cursor);
             }
         }
 
-        public void Arrived(object queueInfo, int cursor)
+        public void Arrived(object queue, int cursor)
         {
             _DMSMQEventEvents_ArrivedEventHandler arrivedDelegate = this.m_ArrivedDelegate;
             if (arrivedDelegate != null)
             {
-                arrivedDelegate(queueInfo, cursor);
+                arrivedDelegate(queue, cursor);
             }
         }
 
@@ -72,10 +72,10 @@ namespace MSMQ
         private void Init()
         {
             UCOMIConnectionPoint ppCP;
-            byte[] b = new byte[] { 0x78, 0xe0, 0xd6, 0xd7, 0xcd, 220, 0xd0, 0x11, 170, 0x4b, 0, 0x60, 0x97, 13, 0xeb, 0xae };
-            Guid[] pguidInterfaceIIDs = new Guid[] { new Guid(b) };
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref pguidInterfaceIIDs[0], out ppCP);
-            this.m_ConnectionPoint = (UCOMIConnectionPoint) ppCP;
+            byte[] iidBytes = new byte[] { 0x78, 0xe0, 0xd6, 0xd7, 0xcd, 220, 0xd0, 0x11, 170, 0x4b, 0, 0x60, 0x97, 13, 0xeb, 0xae };
+            Guid iid = new Guid(iidBytes);
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out ppCP);
+            this.m_ConnectionPoint = ppCP;
             // A fresh list replaces the one nulled when the previous connection point was
             // released.
             this.m_aEventSinkHelpers = new ArrayList();
@@ -98,8 +98,7 @@ namespace MSMQ
                 this.m_ConnectionPoint.Advise(element, out cookie);
                 element.m_dwCookie = cookie;
                 element.m_ArrivedErrorDelegate = newDelegate;
-                IList aEventSinkHelpers = this.m_aEventSinkHelpers;
-                aEventSinkHelpers.Add(element);
+                this.m_aEventSinkHelpers.Add(element);
             }
         }
 
@@ -147,8 +146,7 @@ namespace MSMQ
                 this.m_ConnectionPoint.Advise(element, out cookie);
                 element.m_dwCookie = cookie;
                 element.m_ArrivedDelegate = newDelegate;
-                IList aEventSinkHelpers = this.m_aEventSinkHelpers;
-                aEventSinkHelpers.Add(element);
+                this.m_aEventSinkHelpers.Add(element);
             }
         }
 
